@@ -8,6 +8,7 @@ static class Example
 		script.SendMessage ("Start");
 		AdsScript.Instance.showinterstitial ();
 		AdsScript.Instance.RequestInterstetials ();
+		AdsScript.Instance.showBanner ();
 		script.SendMessage ("OnDestroy");
 	}
 }

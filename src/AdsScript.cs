@@ -58,6 +58,9 @@ public class AdsScript : MonoBehaviour
 	}
 	public void showBanner()
 	{
+		BannerAd = new BannerView("YOUR_BANNER_AD_UNIT_ID", AdSize.Banner, AdPosition.Bottom);
+		request1 = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
+		BannerAd.LoadAd (request1);
 	}
 	void Update ()
 	{
