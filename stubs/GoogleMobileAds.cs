@@ -25,7 +25,7 @@ namespace GoogleMobileAds.Api
 
 	public class InterstitialAd
 	{
-		public event EventHandler<EventArgs> AdLoaded;
+		public event EventHandler AdLoaded;
 
 		public InterstitialAd (string adUnitId)
 		{
