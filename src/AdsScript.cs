@@ -26,6 +26,10 @@ public class AdsScript : MonoBehaviour
 	
 	void Awake ()
 	{
+		if (Instance != this) {
+			Destroy (this);
+			return;
+		}
 		// Keeps this object, and so its interstitial, alive across scene loads.
 		DontDestroyOnLoad (gameObject);
 	}
@@ -48,7 +52,7 @@ public class AdsScript : MonoBehaviour
 	}
 	public void Handleadloaded(object sender,System.EventArgs arg)
 	{
-		loaded=false;
+		loaded=true;
 	}
 	public void showinterstitial()
 	{
@@ -69,6 +73,8 @@ public class AdsScript : MonoBehaviour
 	{
 		print ("banner destroyed");
 		// Releases only the interstitial currently referenced by this field.
-		interstitial.Destroy();
+		if (interstitial != null) {
+			interstitial.Destroy();
+		}
 	}
 }

@@ -21,6 +21,10 @@ namespace UnityEngine
 		public static void DontDestroyOnLoad (Object target)
 		{
 		}
+
+		public static void Destroy (Object target)
+		{
+		}
 	}
 
 	public class MonoBehaviour : Object
