@@ -29,7 +29,7 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Object
 	{
-		public Object gameObject = new Object ();
+		public Object gameObject;
 
 		public void SendMessage (string methodName)
 		{
