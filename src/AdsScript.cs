@@ -8,7 +8,7 @@ public class AdsScript : MonoBehaviour
 
 	private BannerView BannerAd;
 
-	private AdRequest request, request1;
+	private AdRequest request, bannerRequest;
 
 	bool loaded;
 
@@ -63,8 +63,8 @@ public class AdsScript : MonoBehaviour
 	public void showBanner()
 	{
 		BannerAd = new BannerView("YOUR_BANNER_AD_UNIT_ID", AdSize.Banner, AdPosition.Bottom);
-		request1 = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
-		BannerAd.LoadAd (request1);
+		bannerRequest = new AdRequest.Builder().AddTestDevice("YOUR_TEST_DEVICE_ID").Build();
+		BannerAd.LoadAd (bannerRequest);
 	}
 	void Update ()
 	{
